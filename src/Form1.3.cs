@@ -224,10 +224,9 @@ namespace Configurator
             ECI3.CommBuffer[k++] = Convert.ToByte(Convert.ToInt32(Pulswertigkeit) / 256 & 0xff);
             ECI3.CommBuffer[k++] = Convert.ToByte(44);
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
-            // The upper half is the value divided by 65536 and rounded to the nearest whole number
-            // by Convert.ToInt32; 70000 gives 1.
-            ECI3.CommBuffer[k++] = Convert.ToByte(Convert.ToInt32((double)Pulswertigkeit / 65536.0) & 0xff);
-            ECI3.CommBuffer[k++] = Convert.ToByte(Convert.ToInt32((double)Pulswertigkeit / 65536.0) / 256 & 0xff);
+            // The upper half is the value's upper 16 bits; 70000 and 100000 both give 1.
+            ECI3.CommBuffer[k++] = Convert.ToByte((Convert.ToInt64(Pulswertigkeit) >> 16) & 0xff);
+            ECI3.CommBuffer[k++] = Convert.ToByte((Convert.ToInt64(Pulswertigkeit) >> 16) / 256 & 0xff);
             ECI3.CommBuffer[k++] = Convert.ToByte(45);
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
             ECI3.CommBuffer[k++] = Convert.ToByte(comboBox17.SelectedIndex & 0xff);
