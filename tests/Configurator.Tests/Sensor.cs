@@ -57,6 +57,7 @@ namespace Configurator.Tests
         /// <summary>A word of the sensor's memory, read back through ECI3.</summary>
         protected static int Word(int address)
         {
+            ECI3.ResetBypass();
             Assert.True(ECI3.ReadDaten(address, 2));
             return ECI3.CommBuffer[0] + ECI3.CommBuffer[1] * 256;
         }
