@@ -373,11 +373,11 @@ namespace Configurator
                     checkBox10.Checked = true;
                     break;
             }
-            // These three values are shown unscaled as whole numbers. The double only carries them
-            // into Convert.ToString, so 150 shows as "150".
+            // textBox17 and textBox13 are shown unscaled as whole numbers. The double only carries
+            // them into Convert.ToString, so 150 shows as "150". textBox18 is stored in tenths.
             x = ek[51];
             textBox17.Text = System.Convert.ToString(x);
-            x = ek[53];
+            x = (double)ek[53] / 10;
             textBox18.Text = System.Convert.ToString(x);
             x = ek[55];
             textBox13.Text = System.Convert.ToString(x);
