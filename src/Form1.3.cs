@@ -220,8 +220,8 @@ namespace Configurator
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
             // Records 43 and 44 split Pulswertigkeit into two 16-bit halves. This one takes the
             // low 16 bits, so 70000 goes out as 0x70, 0x11.
-            ECI3.CommBuffer[k++] = Convert.ToByte(Convert.ToInt32(Pulswertigkeit) & 0xff);
-            ECI3.CommBuffer[k++] = Convert.ToByte(Convert.ToInt32(Pulswertigkeit) / 256 & 0xff);
+            ECI3.CommBuffer[k++] = Convert.ToByte(Convert.ToInt64(Pulswertigkeit) & 0xff);
+            ECI3.CommBuffer[k++] = Convert.ToByte(Convert.ToInt64(Pulswertigkeit) / 256 & 0xff);
             ECI3.CommBuffer[k++] = Convert.ToByte(44);
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
             // The upper half is the value's upper 16 bits; 70000 and 100000 both give 1.

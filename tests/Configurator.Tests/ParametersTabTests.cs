@@ -30,6 +30,18 @@ namespace Configurator.Tests
         }
 
         [Fact]
+        public void AtMostOneOutputSwitchIsOn()
+        {
+            Get<CheckBox>("checkBox7").Checked = true;
+            Get<CheckBox>("checkBox8").Checked = true;
+            Assert.False(Get<CheckBox>("checkBox7").Checked);
+
+            Get<CheckBox>("checkBox9").Checked = true;
+            Assert.False(Get<CheckBox>("checkBox8").Checked);
+            Assert.True(Get<CheckBox>("checkBox9").Checked);
+        }
+
+        [Fact]
         public void PulseStatusFollowsTheBounds()
         {
             Click("button1");

@@ -60,13 +60,16 @@ namespace Configurator.Tests
         public void PulseValueIsSplitIntoItsUpperAndLowerWord()
         {
             Click("button1");
-            // 1 l a pulse at 10 l/s: 1000 * 1000000 / 10000 = 100000 = 0x186A0.
+            // 1 m³ a pulse at 0.4 l/s: 1000000 * 1000000 / 400 = 2500000000 = 0x9502F900, above
+            // the largest Int32 and with an upper half of 0x9502.F9, which must not round up.
+            Get<ComboBox>("comboBox17").SelectedIndex = 0;
             Get<ComboBox>("comboBox2").SelectedIndex = 2;
-            Set("textBox2", "10");
+            Set("textBox2", "0.4");
+            Assert.Equal("O.k.", Text("label35"));
             Click("button10");
 
-            Assert.Equal(0x86A0, Record(43));
-            Assert.Equal(1, Record(44));
+            Assert.Equal(0xF900, Record(43));
+            Assert.Equal(0x9502, Record(44));
         }
 
         [Fact]
