@@ -6,6 +6,15 @@ namespace Configurator.Tests
     /// <summary>Serial number, Update and the limit switch's live value.</summary>
     public class SerialUpdateTests : Sensor
     {
+        /// <summary>A TI-TXT file named in the Update tab's Link box, as Load file leaves it.</summary>
+        string LinkFile(string content)
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, content);
+            Set("textBox12", file);
+            return file;
+        }
+
         [Fact]
         public void SerialNumberRoundTrip()
         {
@@ -23,9 +32,7 @@ namespace Configurator.Tests
         [Fact]
         public void UpdateWritesTheFileThenReadsTable102()
         {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "@50CE\n51 52\n@5156\n10 00 20 00\nq\n");
-            Set("textBox12", file);
+            string file = LinkFile("@50CE\n51 52\n@5156\n10 00 20 00\nq\n");
 
             Click("button15");
 
@@ -39,9 +46,7 @@ namespace Configurator.Tests
         [Fact]
         public void UpdateFailsWhenTheSensorDoesNotAnswer()
         {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "@50CE\n51 52\nq\n");
-            Set("textBox12", file);
+            string file = LinkFile("@50CE\n51 52\nq\n");
             Click("button12");
 
             Click("button15");
