@@ -24,12 +24,12 @@ namespace Configurator
                 // Words on the link are little-endian: low byte first, high byte times 0x100.
                 DataAddress = (ECI3.CommBuffer[0] + (ECI3.CommBuffer[1] * 0x100));
                 // The first 2 bytes of the block hold its entry count, again low byte first.
-                ECI_Status = ECI3.ReadDaten(DataAddress, 2);
+                if (ECI_Status) ECI_Status = ECI3.ReadDaten(DataAddress, 2);
                 DataLen = (ECI3.CommBuffer[1] * 0x100);
                 DataLen = DataLen + ECI3.CommBuffer[0];
 
-                // Only the status of the length read decides whether the controls are filled. When
-                // it fails, every control keeps its previous content.
+                // The controls are only filled when the pointer, the length and the block were all
+                // read. When a read fails, every control keeps its previous content.
                 if (ECI_Status)
                 {
                     int CurrentAddress = DataAddress;
@@ -38,6 +38,7 @@ namespace Configurator
                     // parameter words.
                     int SendLen = (DataLen * 2 * 2) + 2;
                     ECI_Status = ECI3.ReadDaten(CurrentAddress, SendLen);
+                    if (!ECI_Status) return;
 
                     // Parameter[95] is the highest index read below, so the block must report a
                     // DataLen of at least 48 or this method throws IndexOutOfRangeException.
@@ -393,7 +394,7 @@ namespace Configurator
         private void Pulsauwertung()
         {
             // Both stay 0 when their combo box has no matching selection. A zero Geschwindigkeit
-            // skips the recalculation at the end.
+            // gives a pulse value of 0 at the end.
             double Puls = 0, Geschwindigkeit = 0;
 
             switch (comboBox17.SelectedIndex)
@@ -491,10 +492,10 @@ namespace Configurator
                 default: break;
             }
 
-            // When the speed works out to zero, Pulswertigkeit is not recomputed and keeps its
-            // value from the previous call, so the check below still judges that older result. The
-            // guard also keeps the division from yielding infinity. Example: Puls 1 and
-            // Geschwindigkeit 10 give 1 * 1000000 / 10 = 100000.
+            // When the speed works out to zero, Pulswertigkeit is 0, which the check below shows
+            // as an error. The guard keeps the division from yielding infinity. Example: Puls 1
+            // and Geschwindigkeit 10 give 1 * 1000000 / 10 = 100000.
+            Pulswertigkeit = 0;
             if (Geschwindigkeit != 0) Pulswertigkeit = ((Puls * 10000 * 100) / (Geschwindigkeit));
 
             // The accepted range is 20000 to 4294967295 inclusive. The upper bound is 2^32 − 1,

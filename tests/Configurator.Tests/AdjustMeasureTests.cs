@@ -39,12 +39,16 @@ namespace Configurator.Tests
         [Fact]
         public void ReadTableFillsTheGrid()
         {
+            Set("textBox25", "4");
+            Set("textBox24", "20");
             Click("button5");
 
             Assert.Equal("11", Text("textBox26"));
             Assert.Equal(800 + 3 * 320, Rows[3].Cells[0].Value);
             Assert.Equal(3000, Rows[3].Cells[1].Value);
-            Assert.Equal(30.0, (double)Rows[3].Cells[2].Value, 9);
+            // The range runs from the start value: 4 + 16 * 3000 / 10000.
+            Assert.Equal(8.8, (double)Rows[3].Cells[2].Value, 9);
+            Assert.Equal(20.0, (double)Rows[10].Cells[2].Value, 9);
         }
 
         [Fact]

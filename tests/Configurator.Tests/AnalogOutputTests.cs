@@ -18,6 +18,11 @@ namespace Configurator.Tests
             Assert.Equal("12", Text("textBox6"));
             Assert.Equal("mA", Text("label9"));
             Assert.Equal("600", Text("textBox8"));
+
+            // A lone minus sign is no number yet: it stays, and so does the preview.
+            Set("textBox5", "-");
+            Assert.Equal("-", Text("textBox5"));
+            Assert.Equal("12", Text("textBox6"));
         }
 
         [Fact]

@@ -42,6 +42,23 @@ namespace Configurator.Tests
         }
 
         [Fact]
+        public void AnalyzingAnUnreadableBlockLeavesTheTabAlone()
+        {
+            Click("button1");
+            Set("textBox2", "7");
+            // The parameter pointer now leads to a block of 48 records that runs past the end of
+            // memory, so the sensor refuses to read it.
+            ECI3.CommBuffer[0] = 0xC0; ECI3.CommBuffer[1] = 0xFF;
+            Assert.True(ECI3.Write(0x1000 + 2, 2));
+            ECI3.CommBuffer[0] = 48; ECI3.CommBuffer[1] = 0;
+            Assert.True(ECI3.Write(0xFFC0, 2));
+
+            Click("button1");
+
+            Assert.Equal("7", Text("textBox2"));
+        }
+
+        [Fact]
         public void SaveParametersWritesTheTabBack()
         {
             Click("button1");
