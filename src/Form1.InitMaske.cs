@@ -444,10 +444,10 @@ namespace Configurator
                             // This is π · 25 · d² · value / 1000, with d taken from textBox20.
                             // Example: d 2 and value 1 give π · 100 / 1000 ≈ 0.314. Cases 1 to 3
                             // use the factors π · 2.5, π · 2.5 / 60 and π · 25 / 60 instead.
-                            case 0: Geschwindigkeit = (3.14159265358979324 * 5 * 5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox2.Text) / 1000; break;
-                            case 1: Geschwindigkeit = (3.14159265358979324 * 2.5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox2.Text) / 1000; break;
-                            case 2: Geschwindigkeit = ((3.14159265358979324 / 60) * 2.5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox2.Text) / 1000; break;
-                            case 3: Geschwindigkeit = ((3.14159265358979324 / 60) * 25) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox2.Text) / 1000; break;
+                            case 0: Geschwindigkeit = (Math.PI * 5 * 5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox2.Text) / 1000; break;
+                            case 1: Geschwindigkeit = (Math.PI * 2.5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox2.Text) / 1000; break;
+                            case 2: Geschwindigkeit = ((Math.PI / 60) * 2.5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox2.Text) / 1000; break;
+                            case 3: Geschwindigkeit = ((Math.PI / 60) * 25) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox2.Text) / 1000; break;
                             default: break;
                         }
                     }
@@ -481,10 +481,10 @@ namespace Configurator
                     {
                         switch (comboBox3.SelectedIndex)
                         {
-                            case 0: Geschwindigkeit = (3.14159265358979324 * 5 * 5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox3.Text) / 1000; break;
-                            case 1: Geschwindigkeit = (3.14159265358979324 * 2.5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox3.Text) / 1000; break;
-                            case 2: Geschwindigkeit = ((3.14159265358979324 / 60) * 2.5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox3.Text) / 1000; break;
-                            case 3: Geschwindigkeit = ((3.14159265358979324 / 60) * 25) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox3.Text) / 1000; break;
+                            case 0: Geschwindigkeit = (Math.PI * 5 * 5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox3.Text) / 1000; break;
+                            case 1: Geschwindigkeit = (Math.PI * 2.5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox3.Text) / 1000; break;
+                            case 2: Geschwindigkeit = ((Math.PI / 60) * 2.5) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox3.Text) / 1000; break;
+                            case 3: Geschwindigkeit = ((Math.PI / 60) * 25) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox20.Text) * Convert.ToDouble(textBox3.Text) / 1000; break;
                             default: break;
                         }
                     }
@@ -500,7 +500,7 @@ namespace Configurator
 
             // The accepted range is 20000 to 4294967295 inclusive. The upper bound is 2^32 − 1,
             // the largest 32-bit unsigned value, and any negative result fails the lower bound.
-            if ((Pulswertigkeit < 20000) || (Pulswertigkeit > 4294967295))
+            if ((Pulswertigkeit < 20000) || (Pulswertigkeit > UInt32.MaxValue))
             {
                 label35.Text = "Error";
                 label35.ForeColor = Color.Red;
