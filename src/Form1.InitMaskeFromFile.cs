@@ -4,22 +4,24 @@ namespace Configurator
     {
         /// <summary>
         /// Fills the controls from the parameter block in ECI3.CommBuffer. Zahl must be at least
-        /// 48, because ek[95] is read and ek holds Zahl * 2 + 1 values. A smaller Zahl throws
-        /// IndexOutOfRangeException partway through, after some controls are already set.
+        /// 48, because Parameter[95] is read and Parameter holds Zahl * 2 + 1 values. A smaller
+        /// Zahl throws IndexOutOfRangeException partway through, after some controls are already
+        /// set.
         /// </summary>
         void InitMaskeFromFile(int Zahl)
         {
 
 
-            // Example: Zahl = 48 gives length = 194 bytes. That is 97 values, ek[0] to ek[96].
+            // Example: Zahl = 48 gives length = 194 bytes. That is 97 values, Parameter[0] to
+            // Parameter[96].
             int length = Zahl * 2 * 2 + 2;
             //der Empfangbuffer ist ein byte-Array
             //hier muss ein integer Array daraus gemacht werden
-            int[] ek = new int[length / 2];
+            int[] Parameter = new int[length / 2];
 
-            // n counts the 16-bit values written into ek, while i walks the bytes from offset 2.
-            // CommBuffer must hold at least length + 2 bytes, because the last read is at index
-            // length + 1.
+            // n counts the 16-bit values written into Parameter, while i walks the bytes from
+            // offset 2. CommBuffer must hold at least length + 2 bytes, because the last read is
+            // at index length + 1.
             int n = 0;
             double x;
             //der empfangs buffer hat ein Startbyte an position 0. Die Programmiereinheit hat das Startbyte nicht
@@ -28,17 +30,17 @@ namespace Configurator
                 // Low byte first, then high byte. Example: bytes 0x34, 0x12 give 0x34 + 0x12 * 256
                 // = 4660. Each value is unsigned in the range 0 to 65535, so no field can come out
                 // negative.
-                ek[n] = ECI3.CommBuffer[i] + (ECI3.CommBuffer[i + 1] * 256);
+                Parameter[n] = ECI3.CommBuffer[i] + (ECI3.CommBuffer[i + 1] * 256);
                 // This and the loop's own i++ together step two bytes per value.
                 i ++;
                 n ++;
             }
 
-            // Only odd positions of ek are read into controls. Any value without a case leaves the
-            // control as it was, so an unexpected value keeps the previous selection and does not
-            // raise an error. The index set must exist in the combo box's item list, or WinForms
+            // Only odd positions of Parameter are read into controls. Any value without a case
+            // leaves the control as it was, so an unexpected value keeps the previous selection
+            // and does not raise an error. The index set must exist in the combo box's item list, or WinForms
             // throws ArgumentOutOfRangeException.
-            switch (ek[3])
+            switch (Parameter[3])
             {
                 case 0:
                     comboBox1.SelectedIndex = 0;
@@ -59,7 +61,7 @@ namespace Configurator
                     comboBox1.SelectedIndex = 5;
                     break;
             }
-            switch (ek[5])
+            switch (Parameter[5])
             {
                 case 0:
                     comboBox2.SelectedIndex = 0;
@@ -91,11 +93,11 @@ namespace Configurator
             }
             // Tenths: a stored 235 shows as 23.5. Convert.ToString(double) uses the current
             // culture, so the decimal separator may be a comma, e.g. "23,5".
-            x = (double)ek[7] / 10;
+            x = (double)Parameter[7] / 10;
             textBox1.Text = System.Convert.ToString(x);
-            x = (double)ek[9] / 10;
+            x = (double)Parameter[9] / 10;
             textBox2.Text = System.Convert.ToString(x);
-            switch (ek[11])
+            switch (Parameter[11])
             {
                 case 0:
                     comboBox4.SelectedIndex = 0;
@@ -116,7 +118,7 @@ namespace Configurator
                     comboBox4.SelectedIndex = 5;
                     break;
             }
-            switch (ek[13])
+            switch (Parameter[13])
             {
                 case 0:
                     comboBox3.SelectedIndex = 0;
@@ -146,14 +148,14 @@ namespace Configurator
                     comboBox3.SelectedIndex = 8;
                     break;
             }
-            x = (double)ek[15] / 10;
+            x = (double)Parameter[15] / 10;
             textBox4.Text = System.Convert.ToString(x);
-            x = (double)ek[17] / 10;
+            x = (double)Parameter[17] / 10;
             textBox3.Text = System.Convert.ToString(x);
             // Here the stored values 1 to 3 have no list entry. 0 maps to index 0, and 4 to 11 map
             // to indexes 1 to 8 (stored value minus 3). Example: 7 selects index 4. A stored 1, 2
             // or 3 leaves the selection unchanged.
-            switch (ek[19])
+            switch (Parameter[19])
             {
                 case 0:
                     comboBox5.SelectedIndex = 0;
@@ -183,7 +185,7 @@ namespace Configurator
                     comboBox5.SelectedIndex = 8;
                     break;
             }
-            switch (ek[21])
+            switch (Parameter[21])
             {
                 case 0:
                     comboBox6.SelectedIndex = 0;
@@ -213,7 +215,7 @@ namespace Configurator
                     comboBox6.SelectedIndex = 8;
                     break;
             }
-            switch (ek[23])
+            switch (Parameter[23])
             {
                 case 0:
                     comboBox7.SelectedIndex = 0;
@@ -243,7 +245,7 @@ namespace Configurator
                     comboBox7.SelectedIndex = 8;
                     break;
             }
-            switch (ek[25])
+            switch (Parameter[25])
             {
                 case 0:
                     comboBox8.SelectedIndex = 0;
@@ -273,9 +275,9 @@ namespace Configurator
                     comboBox8.SelectedIndex = 8;
                     break;
             }
-            // ek[95] is written to comboBox11 here and again at the end of the method. The later
-            // write decides the value the control ends with.
-            switch (ek[95])
+            // Parameter[95] is written to comboBox11 here and again at the end of the method. The
+            // later write decides the value the control ends with.
+            switch (Parameter[95])
             {
                 case 0:
                     comboBox11.SelectedIndex = 0;
@@ -289,7 +291,7 @@ namespace Configurator
             Refresh();
             // Tick boxes accept only 0 (unticked) and 1 (ticked). Any other value keeps the
             // current state.
-            switch (ek[27])
+            switch (Parameter[27])
             {
                 case 0:
                     checkBox6.Checked = false;
@@ -298,7 +300,7 @@ namespace Configurator
                     checkBox6.Checked = true;
                     break;
             }
-            switch (ek[29])
+            switch (Parameter[29])
             {
                 case 0:
                     comboBox12.SelectedIndex = 0;
@@ -307,7 +309,7 @@ namespace Configurator
                     comboBox12.SelectedIndex = 1;
                     break;
             }
-            switch (ek[31])
+            switch (Parameter[31])
             {
                 case 0:
                     checkBox7.Checked = false;
@@ -317,11 +319,11 @@ namespace Configurator
                     break;
             }
             // Hundredths: a stored 1234 shows as 12.34.
-            x = (double)ek[33] / 100;
+            x = (double)Parameter[33] / 100;
             textBox14.Text = System.Convert.ToString(x);
-            x = (double)ek[35] / 100;
+            x = (double)Parameter[35] / 100;
             textBox16.Text = System.Convert.ToString(x);
-            switch (ek[37])
+            switch (Parameter[37])
             {
                 case 0:
                     comboBox14.SelectedIndex = 0;
@@ -330,11 +332,11 @@ namespace Configurator
                     comboBox14.SelectedIndex = 1;
                     break;
             }
-            x = (double)ek[39] / 10;
+            x = (double)Parameter[39] / 10;
             textBox15.Text = System.Convert.ToString(x);
-            x = (double)ek[41] / 10;
+            x = (double)Parameter[41] / 10;
             textBox21.Text = System.Convert.ToString(x);
-            switch (ek[43])
+            switch (Parameter[43])
             {
                 case 0:
                     comboBox15.SelectedIndex = 0;
@@ -343,7 +345,7 @@ namespace Configurator
                     comboBox15.SelectedIndex = 1;
                     break;
             }
-            switch (ek[45])
+            switch (Parameter[45])
             {
                 case 0:
                     comboBox19.SelectedIndex = 0;
@@ -355,7 +357,7 @@ namespace Configurator
                     comboBox19.SelectedIndex = 2;
                     break;
             }
-            switch (ek[47])
+            switch (Parameter[47])
             {
                 case 0:
                     checkBox8.Checked = false;
@@ -364,7 +366,7 @@ namespace Configurator
                     checkBox8.Checked = true;
                     break;
             }
-            switch (ek[49])
+            switch (Parameter[49])
             {
                 case 0:
                     checkBox10.Checked = false;
@@ -375,13 +377,13 @@ namespace Configurator
             }
             // textBox17 and textBox13 are shown unscaled as whole numbers. The double only carries
             // them into Convert.ToString, so 150 shows as "150". textBox18 is stored in tenths.
-            x = ek[51];
+            x = Parameter[51];
             textBox17.Text = System.Convert.ToString(x);
-            x = (double)ek[53] / 10;
+            x = (double)Parameter[53] / 10;
             textBox18.Text = System.Convert.ToString(x);
-            x = ek[55];
+            x = Parameter[55];
             textBox13.Text = System.Convert.ToString(x);
-            switch (ek[57])
+            switch (Parameter[57])
             {
                 case 0:
                     checkBox2.Checked = false;
@@ -390,9 +392,9 @@ namespace Configurator
                     checkBox2.Checked = true;
                     break;
             }
-            x = (double)ek[59] / 100;
+            x = (double)Parameter[59] / 100;
             textBox5.Text = System.Convert.ToString(x);
-            switch (ek[61])
+            switch (Parameter[61])
             {
                 case 0:
                     checkBox5.Checked = false;
@@ -401,7 +403,7 @@ namespace Configurator
                     checkBox5.Checked = true;
                     break;
             }
-            switch (ek[63])
+            switch (Parameter[63])
             {
                 case 0:
                     comboBox13.SelectedIndex = 0;
@@ -410,7 +412,7 @@ namespace Configurator
                     comboBox13.SelectedIndex = 1;
                     break;
             }
-            switch (ek[65])
+            switch (Parameter[65])
             {
                 case 0:
                     checkBox3.Checked = false;
@@ -419,9 +421,9 @@ namespace Configurator
                     checkBox3.Checked = true;
                     break;
             }
-            x = (double)ek[67] / 100;
+            x = (double)Parameter[67] / 100;
             textBox7.Text = System.Convert.ToString(x);
-            switch (ek[69])
+            switch (Parameter[69])
             {
                 case 0:
                     comboBox10.SelectedIndex = 0;
@@ -430,7 +432,7 @@ namespace Configurator
                     comboBox10.SelectedIndex = 1;
                     break;
             }
-            switch (ek[71])
+            switch (Parameter[71])
             {
                 case 0:
                     comboBox21.SelectedIndex = 0;
@@ -439,7 +441,7 @@ namespace Configurator
                     comboBox21.SelectedIndex = 1;
                     break;
             }
-            switch (ek[73])
+            switch (Parameter[73])
             {
                 case 0:
                     comboBox9.SelectedIndex = 0;
@@ -460,13 +462,13 @@ namespace Configurator
                     comboBox9.SelectedIndex = 5;
                     break;
             }
-            x = (double)ek[75] / 100;
+            x = (double)Parameter[75] / 100;
             textBox9.Text = System.Convert.ToString(x);
-            x = (double)ek[77] / 100;
+            x = (double)Parameter[77] / 100;
             textBox10.Text = System.Convert.ToString(x);
-            x = (double)ek[79] / 100;
+            x = (double)Parameter[79] / 100;
             textBox11.Text = System.Convert.ToString(x);
-            switch (ek[81])
+            switch (Parameter[81])
             {
                 case 0:
                     checkBox9.Checked = false;
@@ -475,9 +477,9 @@ namespace Configurator
                     checkBox9.Checked = true;
                     break;
             }
-            x = (double)ek[83] / 10;
+            x = (double)Parameter[83] / 10;
             textBox20.Text = System.Convert.ToString(x);
-            switch (ek[89])
+            switch (Parameter[89])
             {
                 case 0:
                     comboBox17.SelectedIndex = 0;
@@ -489,7 +491,7 @@ namespace Configurator
                     comboBox17.SelectedIndex = 2;
                     break;
             }
-            switch (ek[91])
+            switch (Parameter[91])
             {
                 case 0:
                     comboBox18.SelectedIndex = 0;
@@ -498,12 +500,12 @@ namespace Configurator
                     comboBox18.SelectedIndex = 1;
                     break;
             }
-            x = (double)ek[93] / 10;
+            x = (double)Parameter[93] / 10;
             textBox19.Text = System.Convert.ToString(x);
 
-            // This is the final write to comboBox11 from ek[95], after all other controls have
-            // been set.
-            switch (ek[95])
+            // This is the final write to comboBox11 from Parameter[95], after all other controls
+            // have been set.
+            switch (Parameter[95])
             {
                 case 0:
                     comboBox11.SelectedIndex = 0;
