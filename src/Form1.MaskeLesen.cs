@@ -1,6 +1,4 @@
-using FTD2XX_NET;
 using System;
-using System.Resources;
 using System.Windows.Forms;
 
 namespace Configurator
@@ -63,7 +61,7 @@ namespace Configurator
             // Choices in comboBox5 to comboBox8 are not sent as their index. Index 0 stays 0, and
             // any other index n goes out as n + 3, so 1 to 3 are never sent for a real choice;
             // index 2 becomes 5. With nothing selected the index is -1, which goes out as 2.
-            int b1 = Convert.ToInt32(comboBox5.SelectedIndex);
+            int b1 = comboBox5.SelectedIndex;
             if (b1 == 0)
                 ECI3.CommBuffer[k++] = Convert.ToByte(b1);
             if (b1 != 0)
@@ -71,7 +69,7 @@ namespace Configurator
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
             ECI3.CommBuffer[k++] = Convert.ToByte(11);
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
-            b1 = Convert.ToInt32(comboBox6.SelectedIndex);
+            b1 = comboBox6.SelectedIndex;
             if (b1 == 0)
                 ECI3.CommBuffer[k++] = Convert.ToByte(b1);
             if (b1 != 0)
@@ -79,7 +77,7 @@ namespace Configurator
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
             ECI3.CommBuffer[k++] = Convert.ToByte(12);
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
-            b1 = Convert.ToInt32(comboBox7.SelectedIndex);
+            b1 = comboBox7.SelectedIndex;
             if (b1 == 0)
                 ECI3.CommBuffer[k++] = Convert.ToByte(b1);
             if (b1 != 0)
@@ -87,7 +85,7 @@ namespace Configurator
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
             ECI3.CommBuffer[k++] = Convert.ToByte(13);
             ECI3.CommBuffer[k++] = Convert.ToByte(0);
-            b1 = Convert.ToInt32(comboBox8.SelectedIndex);
+            b1 = comboBox8.SelectedIndex;
             if (b1 == 0)
                 ECI3.CommBuffer[k++] = Convert.ToByte(b1);
             if (b1 != 0)
