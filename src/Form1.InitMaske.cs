@@ -32,12 +32,11 @@ namespace Configurator
                 // read. When a read fails, every control keeps its previous content.
                 if (ECI_Status)
                 {
-                    int CurrentAddress = DataAddress;
                     // DataLen counts entries of two 16-bit words each, so 4 bytes per entry plus
                     // the 2-byte length word. Example: DataLen 48 gives SendLen 194 and 97
                     // parameter words.
                     int SendLen = (DataLen * 2 * 2) + 2;
-                    ECI_Status = ECI3.ReadDaten(CurrentAddress, SendLen);
+                    ECI_Status = ECI3.ReadDaten(DataAddress, SendLen);
                     if (!ECI_Status) return;
 
                     // Parameter[95] is the highest index read below, so the block must report a
