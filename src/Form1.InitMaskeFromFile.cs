@@ -38,8 +38,8 @@ namespace Configurator
 
             // Only odd positions of Parameter are read into controls. Any value without a case
             // leaves the control as it was, so an unexpected value keeps the previous selection
-            // and does not raise an error. The index set must exist in the combo box's item list, or WinForms
-            // throws ArgumentOutOfRangeException.
+            // and does not raise an error. The index set must exist in the combo box's item list,
+            // or WinForms throws ArgumentOutOfRangeException.
             switch (Parameter[3])
             {
                 case 0:
